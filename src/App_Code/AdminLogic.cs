@@ -35,4 +35,19 @@ namespace AdminLogic
         }
     }
 
+    public class Counsellor
+    {
+        public string co_name, co_uname, co_pass;
+        public Center center;
+
+        public void Add()
+        {
+            Db.Run("insert into Counsellor values(null, ?, ?, ?, ?)", co_name, co_uname, co_pass, center.center_id);
+        }
+
+        public DataTable AllCounsellors()
+        {
+            return Db.Run("select Co_name, Co_uname, Center_name from Counsellor natural join Center");
+        }
+    }
 }

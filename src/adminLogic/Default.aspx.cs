@@ -47,6 +47,7 @@ public partial class Admin_Default : System.Web.UI.Page
     }
     private void FillCounsellors()
     {
-        
+        GridView1.DataSource = counsellor.AllCounsellors();
+        GridView1.DataBind();
     }
 }
