@@ -29,6 +29,7 @@ public partial class Admin_Default : System.Web.UI.Page
     }
    protected void btnAdd_Click(object sender, EventArgs e)
     {
+        if (drpCenter.SelectedIndex < 1) return;
         counsellor.co_name = txtConame.Text;
         counsellor.co_uname = txtcouname.Text;
         counsellor.co_pass = "123";
