@@ -8,7 +8,7 @@ using System.Web.UI.WebControls;
 
 public partial class Admin_Centers : System.Web.UI.Page
 {
-    Center cnter = new Center();
+    Center center = new Center();
     
     protected void Page_Load(object sender, EventArgs e)
     {
@@ -21,10 +21,10 @@ public partial class Admin_Centers : System.Web.UI.Page
 
     protected void btnAdd_Click(object sender, EventArgs e)
     {
-        cnter.center_name = txtCenterName.Text;
-        cnter.center_city = txtCity.Text;
-        cnter.contact_info = txtContactNo.Text;
-        cnter.Add();
+        center.center_name = txtCenterName.Text;
+        center.center_city = txtCity.Text;
+        center.contact_info = txtContactNo.Text;
+        center.Add();
         Label1.Visible = true;
         Label1.Text = "Center Added...";
         FillCenters();
@@ -37,7 +37,7 @@ public partial class Admin_Centers : System.Web.UI.Page
 
     private void FillCenters()
     {
-        GridView1.DataSource = cnter.AllCenters();
+        GridView1.DataSource = center.AllCenters();
         GridView1.DataBind();
     }
 }
